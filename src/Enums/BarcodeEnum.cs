@@ -1,0 +1,8 @@
+namespace HealthyPlusCore.Enums
+{
+    public enum BarcodeEnum
+    {
+        BarCode6 = 6,
+        BarCode13 = 13,
+    }
+}

@@ -1,0 +1,8 @@
+namespace HealthyPlusCore.Enums
+{
+    public enum GenderEnum
+    {
+        Male = 1,
+        Female = 2,
+    }
+}

@@ -1,0 +1,8 @@
+namespace HealthyPlusCore.Enums.Table
+{
+    public enum SetOperationRecordByEnum
+    {
+        System = 1,
+        User = 2,
+    }
+}

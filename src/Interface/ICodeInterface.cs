@@ -1,0 +1,7 @@
+namespace HealthyPlusCore.Interface
+{
+    public interface ICodeInterface
+    {
+        int? Code { get; set; }
+    }
+}

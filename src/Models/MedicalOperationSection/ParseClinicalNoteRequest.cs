@@ -1,0 +1,8 @@
+namespace HealthyPlusCore.Models.MedicalOperationSection
+{
+    public class ParseClinicalNoteRequest
+    {
+        public int MedicalOperationTypeId { get; set; }
+        public string Transcript { get; set; } = string.Empty;
+    }
+}

@@ -1,0 +1,12 @@
+namespace HealthyPlusCore.Models.OperationSection
+{
+    public class OperationSearchModel : SearchModel
+    {
+        public string? OperationName { get; set; }
+        public bool? IsLock { get; set; }
+        public bool? IsActive { get; set; }
+
+        public bool? ShowToPatient { get; set; }
+        public int? operationCategoryId { get; set; }
+    }
+}

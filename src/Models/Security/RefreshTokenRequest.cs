@@ -1,0 +1,7 @@
+namespace HealthyPlusCore.Models.Security
+{
+    public class RefreshTokenRequest
+    {
+        public string RefreshToken { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace HealthyPlusCore.Models.Security
+{
+    public class UpdateUserPhotoModel
+    {
+        public string? PhotoBase64 { get; set; }
+    }
+}
