@@ -1,0 +1,6 @@
+namespace HealthyPlusCore.Models.Security
+{
+    public class IsValidUserModel
+    {
+    }
+}
